@@ -51,10 +51,10 @@ namespace PodStream
             int supportedDrives = 0;
             foreach (DriveInfo dInfo in drives)
             {
-                if (Directory.Exists(dInfo.Name + "iPod_Control") &&
-                    Directory.Exists(dInfo.Name + "Calendars") &&
-                    Directory.Exists(dInfo.Name + "Contacts") &&
-                    Directory.Exists(dInfo.Name + "Notes"))
+                if (Directory.Exists(Path.Combine(dInfo.Name, "iPod_Control")) &&
+                    Directory.Exists(Path.Combine(dInfo.Name, "Calendars")) &&
+                    Directory.Exists(Path.Combine(dInfo.Name, "Contacts")) &&
+                    Directory.Exists(Path.Combine(dInfo.Name, "Notes")))
                 {
                     driveSelector.Items.Add(dInfo.Name + " - " + dInfo.VolumeLabel);
                     supportedDrives++;
@@ -144,7 +144,7 @@ namespace PodStream
                     string endDateFixed = endDate + "T" + endTime + "00";
 
                     //Opens file contents
-                    string calFile = currentDrive + "Calendars\\" + calendarSelector.Text;
+                    string calFile = Path.Combine(currentDrive, "Calendars", calendarSelector.Text);
                     StreamReader reader = new StreamReader(calFile);
                     string details = reader.ReadToEnd();
                     reader.Close();
@@ -222,7 +222,7 @@ namespace PodStream
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    File.Delete(currentDrive + "Calendars\\" + calendarSelector.Text);
+                    File.Delete(Path.Combine(currentDrive, "Calendars", calendarSelector.Text));
                     resetCalendarList();
                 }
             }
@@ -235,9 +235,9 @@ namespace PodStream
 
             //Reset calendar selector items
             int calendars = 0; //used for accurate check
-            foreach (string s in Directory.GetFiles(currentDrive + "Calendars\\"))
+            foreach (string s in Directory.GetFiles(Path.Combine(currentDrive, "Calendars")))
             {
-                string path = s.Replace(currentDrive + "Calendars\\", "");
+                string path = Path.GetFileName(s);
                 if (path.Contains(".ics"))
                     calendarSelector.Items.Add(path);
                 calendars++;
@@ -257,9 +257,9 @@ namespace PodStream
             noteSelector.Items.Clear();
             notesTxt.Text = "";
 
-            foreach (string s in Directory.GetFiles(currentDrive + "Notes\\"))
+            foreach (string s in Directory.GetFiles(Path.Combine(currentDrive, "Notes")))
             {
-                string path = s.Replace(currentDrive + "Notes\\", "");
+                string path = Path.GetFileName(s);
                 if (path.Contains(".txt"))
                     noteSelector.Items.Add(path);
             }
@@ -272,9 +272,9 @@ namespace PodStream
         public void resetContactsList()
         {
             contactSelector.Items.Clear();
-            foreach (string s in Directory.GetFiles(currentDrive + "Contacts\\"))
+            foreach (string s in Directory.GetFiles(Path.Combine(currentDrive, "Contacts")))
             {
-                string path = s.Replace(currentDrive + "Contacts\\", "");
+                string path = Path.GetFileName(s);
                 if (path.Contains(".pcf"))
                     contactSelector.Items.Add(path);
             }
@@ -316,7 +316,7 @@ namespace PodStream
             SaveFileDialog file = new SaveFileDialog();
             file.Title = "New Calendar";
             file.Filter = "Calendar File (*.ics)|*.ics";
-            file.InitialDirectory = currentDrive + "Calendars\\";
+            file.InitialDirectory = Path.Combine(currentDrive, "Calendars");
             if (file.ShowDialog() == DialogResult.OK)
             {
                 //Saves the file to the iPod
@@ -353,7 +353,7 @@ namespace PodStream
             {
                 try
                 {
-                    File.Copy(selectFile.FileName, currentDrive + "Calendars\\" + selectFile.SafeFileName, true);
+                    File.Copy(selectFile.FileName, Path.Combine(currentDrive, "Calendars", selectFile.SafeFileName), true);
                     resetCalendarList();
                     MessageBox.Show("Successfully imported file.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -377,7 +377,7 @@ namespace PodStream
             SaveFileDialog file = new SaveFileDialog();
             file.Title = "New Note";
             file.Filter = "Text File (*.txt)|*.txt";
-            file.InitialDirectory = currentDrive + "Notes\\";
+            file.InitialDirectory = Path.Combine(currentDrive, "Notes");
             if (file.ShowDialog() == DialogResult.OK)
             {
                 //Saves the file to the iPod
@@ -391,7 +391,7 @@ namespace PodStream
         {
             if (noteSelector.SelectedIndex != -1)
             {
-                StreamReader reader = new StreamReader(currentDrive + "Notes\\" + noteSelector.GetItemText(noteSelector.SelectedItem));
+                StreamReader reader = new StreamReader(Path.Combine(currentDrive, "Notes", noteSelector.GetItemText(noteSelector.SelectedItem)));
                 notesTxt.Text = reader.ReadToEnd();
                 reader.Close();
                 notesTxt.Enabled = true;
@@ -424,7 +424,7 @@ namespace PodStream
             {
                 try
                 {
-                    File.Copy(selectFile.FileName, currentDrive + "Notes\\" + selectFile.SafeFileName, true);
+                    File.Copy(selectFile.FileName, Path.Combine(currentDrive, "Notes", selectFile.SafeFileName), true);
                     resetNotesList();
                     MessageBox.Show("Successfully imported file.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -446,7 +446,7 @@ namespace PodStream
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    File.Delete(currentDrive + "Notes\\" + noteSelector.GetItemText(noteSelector.SelectedItem));
+                    File.Delete(Path.Combine(currentDrive, "Notes", noteSelector.GetItemText(noteSelector.SelectedItem)));
                     resetNotesList();
                 }
             }
@@ -456,7 +456,7 @@ namespace PodStream
         {
             if (noteSelector.SelectedIndex != -1)
             {
-                StreamWriter writer = new StreamWriter(currentDrive + "Notes\\" + noteSelector.GetItemText(noteSelector.SelectedItem));
+                StreamWriter writer = new StreamWriter(Path.Combine(currentDrive, "Notes", noteSelector.GetItemText(noteSelector.SelectedItem)));
                 writer.Write(notesTxt.Text);
                 writer.Close();
                 MessageBox.Show("Note saved", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -469,7 +469,7 @@ namespace PodStream
             SaveFileDialog file = new SaveFileDialog();
             file.Title = "New Contact";
             file.Filter = "PodStream vCard File (*.pcf)|*.pcf";
-            file.InitialDirectory = currentDrive + "Contacts\\";
+            file.InitialDirectory = Path.Combine(currentDrive, "Contacts");
             if (file.ShowDialog() == DialogResult.OK)
             {
                 //Saves the file to the iPod
@@ -491,7 +491,7 @@ namespace PodStream
                 {
                     try
                     {
-                        File.Copy(currentDrive + "Contacts\\" + contactSelector.GetItemText(contactSelector.SelectedItem), saveFile.FileName, true);
+                        File.Copy(Path.Combine(currentDrive, "Contacts", contactSelector.GetItemText(contactSelector.SelectedItem)), saveFile.FileName, true);
                         MessageBox.Show("Successfully exported file.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     catch (Exception)
@@ -513,7 +513,7 @@ namespace PodStream
                     MessageBoxButtons.YesNo,
                     MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    File.Delete(currentDrive + "Contacts\\" + contactSelector.GetItemText(contactSelector.SelectedItem));
+                    File.Delete(Path.Combine(currentDrive, "Contacts", contactSelector.GetItemText(contactSelector.SelectedItem)));
                     saveContactBtn.Enabled = false;
                     resetContactsList();
                 }
@@ -555,7 +555,7 @@ namespace PodStream
             {
                 if (firstNameTxt.Text.Trim() != "" && lastNameTxt.Text.Trim() != "")
                 {
-                    StreamWriter writer = new StreamWriter(currentDrive + "Contacts\\" + contactSelector.GetItemText(contactSelector.SelectedItem));
+                    StreamWriter writer = new StreamWriter(Path.Combine(currentDrive, "Contacts", contactSelector.GetItemText(contactSelector.SelectedItem)));
                     writer.WriteLine("BEGIN:VCARD\n" +
                                      "VERSION:3.0");
 
@@ -611,7 +611,7 @@ namespace PodStream
             }
             if (contactSelector.SelectedIndex != -1)
             {
-                using (StreamReader reader = File.OpenText(currentDrive + "Contacts\\" + contactSelector.GetItemText(contactSelector.SelectedItem)))
+                using (StreamReader reader = File.OpenText(Path.Combine(currentDrive, "Contacts", contactSelector.GetItemText(contactSelector.SelectedItem))))
                 {
                     string original = reader.ReadLine();
                     if (original == "BEGIN:VCARD")
@@ -737,7 +737,7 @@ namespace PodStream
             {
                 try
                 {
-                    File.Copy(selectFile.FileName, currentDrive + "Contacts\\" + selectFile.SafeFileName, true);
+                    File.Copy(selectFile.FileName, Path.Combine(currentDrive, "Contacts", selectFile.SafeFileName), true);
                     resetContactsList();
                     MessageBox.Show("Successfully imported file.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -761,7 +761,7 @@ namespace PodStream
                 {
                     try
                     {
-                        File.Copy(currentDrive + "Notes\\" + noteSelector.GetItemText(noteSelector.SelectedItem), saveFile.FileName, true);
+                        File.Copy(Path.Combine(currentDrive, "Notes", noteSelector.GetItemText(noteSelector.SelectedItem)), saveFile.FileName, true);
                         MessageBox.Show("Successfully exported file.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     catch (Exception)
@@ -785,7 +785,7 @@ namespace PodStream
                 {
                     try
                     {
-                        File.Copy(currentDrive + "Calendars\\" + calendarSelector.Text, saveFile.FileName, true);
+                        File.Copy(Path.Combine(currentDrive, "Calendars", calendarSelector.Text), saveFile.FileName, true);
                         MessageBox.Show("Successfully exported file.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     }
                     catch (Exception)
@@ -823,27 +823,27 @@ namespace PodStream
                 FolderBrowserDialog folderDlg = new FolderBrowserDialog();
                 if (folderDlg.ShowDialog() == DialogResult.OK)
                 {
-                    if (Directory.Exists(folderDlg.SelectedPath + @"\Calendars") == false)
-                        System.IO.Directory.CreateDirectory(folderDlg.SelectedPath + @"\Calendars");
-                    if (Directory.Exists(folderDlg.SelectedPath + @"\Contacts") == false)
-                        System.IO.Directory.CreateDirectory(folderDlg.SelectedPath + @"\Contacts");
-                    if (Directory.Exists(folderDlg.SelectedPath + @"\Notes") == false)
-                        System.IO.Directory.CreateDirectory(folderDlg.SelectedPath + @"\Notes");
+                    if (Directory.Exists(Path.Combine(folderDlg.SelectedPath, "Calendars")) == false)
+                        System.IO.Directory.CreateDirectory(Path.Combine(folderDlg.SelectedPath, "Calendars"));
+                    if (Directory.Exists(Path.Combine(folderDlg.SelectedPath, "Contacts")) == false)
+                        System.IO.Directory.CreateDirectory(Path.Combine(folderDlg.SelectedPath, "Contacts"));
+                    if (Directory.Exists(Path.Combine(folderDlg.SelectedPath, "Notes")) == false)
+                        System.IO.Directory.CreateDirectory(Path.Combine(folderDlg.SelectedPath, "Notes"));
 
-                    DirectoryInfo dirCalInfo = new DirectoryInfo(currentDrive + @"Calendars");
+                    DirectoryInfo dirCalInfo = new DirectoryInfo(Path.Combine(currentDrive, "Calendars"));
                     foreach (FileInfo file in dirCalInfo.GetFiles())
                     {
-                        file.CopyTo(Path.Combine(folderDlg.SelectedPath + @"\Calendars", file.Name), true);
+                        file.CopyTo(Path.Combine(folderDlg.SelectedPath, "Calendars", file.Name), true);
                     }
-                    DirectoryInfo dirConInfo = new DirectoryInfo(currentDrive + @"Contacts");
+                    DirectoryInfo dirConInfo = new DirectoryInfo(Path.Combine(currentDrive, "Contacts"));
                     foreach (FileInfo file in dirConInfo.GetFiles())
                     {
-                        file.CopyTo(Path.Combine(folderDlg.SelectedPath + @"\Contacts", file.Name), true);
+                        file.CopyTo(Path.Combine(folderDlg.SelectedPath, "Contacts", file.Name), true);
                     }
-                    DirectoryInfo dirNoteInfo = new DirectoryInfo(currentDrive + @"Notes");
+                    DirectoryInfo dirNoteInfo = new DirectoryInfo(Path.Combine(currentDrive, "Notes"));
                     foreach (FileInfo file in dirNoteInfo.GetFiles())
                     {
-                        file.CopyTo(Path.Combine(folderDlg.SelectedPath + @"\Notes", file.Name), true);
+                        file.CopyTo(Path.Combine(folderDlg.SelectedPath, "Notes", file.Name), true);
                     }
                     MessageBox.Show("Backup complete.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     Process.Start(folderDlg.SelectedPath);
@@ -862,24 +862,24 @@ namespace PodStream
                 FolderBrowserDialog folderDlg = new FolderBrowserDialog();
                 if (folderDlg.ShowDialog() == DialogResult.OK)
                 {
-                    if (Directory.Exists(folderDlg.SelectedPath + @"\Calendars") == true &&
-                        Directory.Exists(folderDlg.SelectedPath + @"\Contacts") == true &&
-                        Directory.Exists(folderDlg.SelectedPath + @"\Notes") == true)
+                    if (Directory.Exists(Path.Combine(folderDlg.SelectedPath, "Calendars")) == true &&
+                        Directory.Exists(Path.Combine(folderDlg.SelectedPath, "Contacts")) == true &&
+                        Directory.Exists(Path.Combine(folderDlg.SelectedPath, "Notes")) == true)
                     {
-                        DirectoryInfo dirCalInfo = new DirectoryInfo(folderDlg.SelectedPath + @"\Calendars");
+                        DirectoryInfo dirCalInfo = new DirectoryInfo(Path.Combine(folderDlg.SelectedPath, "Calendars"));
                         foreach (FileInfo file in dirCalInfo.GetFiles())
                         {
-                            file.CopyTo(Path.Combine(currentDrive + @"Calendars", file.Name), true);
+                            file.CopyTo(Path.Combine(currentDrive, "Calendars", file.Name), true);
                         }
-                        DirectoryInfo dirConInfo = new DirectoryInfo(folderDlg.SelectedPath + @"\Contacts");
+                        DirectoryInfo dirConInfo = new DirectoryInfo(Path.Combine(folderDlg.SelectedPath, "Contacts"));
                         foreach (FileInfo file in dirConInfo.GetFiles())
                         {
-                            file.CopyTo(Path.Combine(currentDrive + @"Contacts", file.Name), true);
+                            file.CopyTo(Path.Combine(currentDrive, "Contacts", file.Name), true);
                         }
-                        DirectoryInfo dirNoteInfo = new DirectoryInfo(folderDlg.SelectedPath + @"\Notes");
+                        DirectoryInfo dirNoteInfo = new DirectoryInfo(Path.Combine(folderDlg.SelectedPath, "Notes"));
                         foreach (FileInfo file in dirNoteInfo.GetFiles())
                         {
-                            file.CopyTo(Path.Combine(currentDrive + @"Notes", file.Name), true);
+                            file.CopyTo(Path.Combine(currentDrive, "Notes", file.Name), true);
                         }
                         MessageBox.Show("Restore complete.", "PodStream", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         Process.Start(currentDrive);
