@@ -5,7 +5,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using PodStream;
 using Xunit;
 
 //The tests share one stand-in iPod and one X display: run them one at a time
