@@ -47,6 +47,7 @@ namespace PodStream
             DriveInfo[] drives = DriveInfo.GetDrives();
 
             //Remove previous items
+            string selected = driveSelector.Text;
             driveSelector.Items.Clear();
             int supportedDrives = 0;
             foreach (DriveInfo dInfo in drives)
@@ -62,8 +63,8 @@ namespace PodStream
             }
             if (supportedDrives != 0)
             {
-                //Selects the first supported drive in the list
-                driveSelector.SelectedIndex = 0;
+                //Keeps the selected drive if it is still connected, else selects the first supported drive in the list
+                driveSelector.SelectedIndex = Math.Max(driveSelector.Items.IndexOf(selected), 0);
                 string drive = driveSelector.Text;
                 int dashLocation = drive.IndexOf("-");
                 if (dashLocation > 0)
@@ -99,6 +100,9 @@ namespace PodStream
             drive = drive.Trim();
             //Selects the current drive
             currentDrive = drive;
+            resetCalendarList();
+            resetNotesList();
+            resetContactsList();
 
             DriveInfo d = new DriveInfo(currentDrive);
             if (d.VolumeLabel == "ROBIN'S IPOD")

@@ -39,5 +39,28 @@ namespace PodStream.Tests
             Tab("contactsPage");
             Assert.Equal(new[] { "Ann.pcf" }, Get<ListBox>("contactSelector").Items.Cast<string>());
         }
+
+        [Fact]
+        public void PickingASecondIpodShowsItsFilesAndStaysPickedAcrossTabs()
+        {
+            string second = Root + "/SECOND";
+            Start();
+            Stub("attach", true, second);
+            try
+            {
+                File.WriteAllText(Path.Combine(second, "Notes", "Other.txt"), "");
+                Click("refreshBtn");
+                Get<ComboBox>("driveSelector").SelectedItem = second + " - " + second;
+                Assert.Equal(new[] { "Other.txt" }, Get<ListBox>("noteSelector").Items.Cast<string>());
+
+                Tab("notesPage");
+                Assert.Equal(second + " - " + second, Get<ComboBox>("driveSelector").Text);
+                Assert.Equal(new[] { "Other.txt" }, Get<ListBox>("noteSelector").Items.Cast<string>());
+            }
+            finally
+            {
+                Stub("detach", false, second);
+            }
+        }
     }
 }

@@ -38,12 +38,12 @@ namespace PodStream.Tests
             Stub("detach", false);
         }
 
-        protected static void Stub(string verb, bool mustWork)
+        protected static void Stub(string verb, bool mustWork, string mount = Pod)
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             while (File.Exists(Path.Combine(dir, "stubs", "ipod.sh")) == false)
                 dir = Path.GetDirectoryName(dir);
-            Process stub = Process.Start("bash", Path.Combine(dir, "stubs", "ipod.sh") + " " + verb + " " + Pod);
+            Process stub = Process.Start("bash", Path.Combine(dir, "stubs", "ipod.sh") + " " + verb + " " + mount);
             stub.WaitForExit();
             if (mustWork)
                 Assert.Equal(0, stub.ExitCode);
