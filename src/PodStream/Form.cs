@@ -702,7 +702,7 @@ namespace PodStream
 
         private void phoneKey_Pressed(object sender, KeyPressEventArgs e)
         {
-            if (char.IsDigit(e.KeyChar)==false && (int)e.KeyChar != 8)
+            if (char.IsDigit(e.KeyChar)==false && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }

@@ -58,8 +58,8 @@ namespace PodStream.Tests
             Get<ListBox>("contactSelector").SelectedItem = "Ann.pcf";
             TextBox home = Get<TextBox>("homePhoneTxt");
             TextBox work = Get<TextBox>("workPhoneTxt");
-            TypeKeys(home, "555a12345678");
-            Assert.Equal("5551234567", home.Text);
+            TypeKeys(home, "555a12345\b678");
+            Assert.Equal("5551234678", home.Text);
 
             work.Select();
             TypeKeys(work, "555");
