@@ -5,7 +5,7 @@ namespace PodStream.Tests
 {
     public class BackupTests : PodTest
     {
-        //Under Debian's Mono the folder window that each job opens at its end can't open, and "Failed to ..." follows
+        //Under Debian's Mono the folder window that Back up and Restore open at their end can't open, and "Failed to ..." follows
         [Fact]
         public void BackUpCopiesTheThreeFoldersAndRestoreCopiesThemBackOrRefusesAFolderThatIsNoBackup()
         {
