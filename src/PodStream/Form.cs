@@ -154,9 +154,9 @@ namespace PodStream
                     reader.Close();
 
                     /*vEvents*/
-                    string description = descriptionTxt.Text.Replace(",", @"\,");
-                    string location = locationTxt.Text.Replace(",", @"\,");
-                    string summary = summaryTxt.Text.Replace(",", @"\,");
+                    string description = descriptionTxt.Text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
+                    string location = locationTxt.Text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
+                    string summary = summaryTxt.Text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
                     string objDetail;
                     if (alarmBox.Checked == true)
                     {

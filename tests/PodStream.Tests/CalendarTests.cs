@@ -31,7 +31,8 @@ namespace PodStream.Tests
             Get<DateTimePicker>("endDatePicker").Value = new DateTime(2027, 3, 6);
             Get<DateTimePicker>("endTimePicker").Value = new DateTime(2027, 3, 5, 10, 45, 0);
             Get<TextBox>("summaryTxt").Text = "Lunch, with Ann";
-            Get<TextBox>("locationTxt").Text = "Cafe, Main St";
+            Get<TextBox>("locationTxt").Text = "Cafe, Main St; back room";
+            Get<TextBox>("descriptionTxt").Text = "Bring soup" + Environment.NewLine + "menu at C:\\menu";
             Get<CheckBox>("alarmBox").Checked = true;
             Assert.True(Get<ComboBox>("priorBox").Enabled);
             Get<ComboBox>("priorBox").SelectedItem = "10 minutes prior";
@@ -44,7 +45,7 @@ namespace PodStream.Tests
             Assert.Equal(new[] { "PodStream: Created event.", "PodStream: Created event." }, Messages);
             Assert.Equal("BEGIN:VCALENDAR\nVERSION:2.0\nCALSCALE:GREGORIAN\n" +
                          "BEGIN:VEVENT\nSUMMARY:Lunch\\, with Ann\nDTSTART:20270305T093000\nDTEND:20270306T104500\n" +
-                         "LOCATION:Cafe\\, Main St\nDESCRIPTION:\nSTATUS:CONFIRMED\nSEQUENCE:3\n" +
+                         "LOCATION:Cafe\\, Main St\\; back room\nDESCRIPTION:Bring soup\\nmenu at C:\\\\menu\nSTATUS:CONFIRMED\nSEQUENCE:3\n" +
                          "BEGIN:VALARM\nTRIGGER:-PT10M\nDESCRIPTION:Lunch\\, with Ann\nACTION:DISPLAY\nEND:VALARM\nEND:VEVENT\n" +
                          "BEGIN:VEVENT\nSUMMARY:Call\nDTSTART:20270305T093000\nDTEND:20270306T104500\n" +
                          "LOCATION:\nDESCRIPTION:\nSTATUS:CONFIRMED\nSEQUENCE:3\nEND:VEVENT\nEND:VCALENDAR\n",
