@@ -154,9 +154,9 @@ namespace PodStream
                     reader.Close();
 
                     /*vEvents*/
-                    string description = descriptionTxt.Text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
-                    string location = locationTxt.Text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
-                    string summary = summaryTxt.Text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
+                    string description = escapeText(descriptionTxt.Text);
+                    string location = escapeText(locationTxt.Text);
+                    string summary = escapeText(summaryTxt.Text);
                     string objDetail;
                     if (alarmBox.Checked == true)
                     {
@@ -213,6 +213,12 @@ namespace PodStream
                 }
             }
             
+        }
+
+        private string escapeText(string text)
+        {
+            //Escapes text for a calendar property: backslashes first, then semicolons, commas and line breaks
+            return text.Replace(@"\", @"\\").Replace(";", @"\;").Replace(",", @"\,").Replace("\r\n", @"\n").Replace("\n", @"\n");
         }
 
         private void deleteCalBtn_Click(object sender, EventArgs e)
